@@ -1,0 +1,9 @@
+public class MessageWindow : Singleton<MessageWindow>
+{
+	public bool ReviewWindowClosed;
+
+	public void CloseReviewWindow()
+	{
+		ReviewWindowClosed = true;
+	}
+}

@@ -1,0 +1,4 @@
+public class UserRewardManager : Singleton<UserRewardManager>
+{
+	public bool ReviewRewarded;
+}
