@@ -1,4 +1,4 @@
-// Does Unity's part: taps OK and shows the result.
+// Unity's part: taps OK, shows the result.
 using System;
 using System.Reflection;
 

@@ -28,8 +28,10 @@ public class ReviewWindowOKButton : MonoBehaviour
 		UserRewardManager.GetInstance().ReviewRewarded = true;
 		MessageWindow.GetInstance().CloseReviewWindow();
 
+		activity?.Dispose();
         jc = new AndroidJavaClass("com.unity3d.player.UnityPlayer");
         activity = jc.GetStatic<AndroidJavaObject>("currentActivity");
+		jc.Dispose();
 
         // The rating call is posted to the Android UI thread; the lambda reads the static activity
         // field set just above.
